@@ -9,10 +9,13 @@ builder.Services.AddDbContext<AppDbContext>(options =>
 
 var app = builder.Build();
 
-// The schema comes from the model; there are no migrations.
+// The schema comes from the model; there are no migrations. An empty database is then filled
+// from ClinicDataStore.
 using (var scope = app.Services.CreateScope())
 {
-    scope.ServiceProvider.GetRequiredService<AppDbContext>().Database.EnsureCreated();
+    var db = scope.ServiceProvider.GetRequiredService<AppDbContext>();
+    db.Database.EnsureCreated();
+    ClinicDataSeeder.Seed(db);
 }
 
 app.MapControllers();

@@ -9,27 +9,27 @@ namespace GalvaTia.Api.Tests;
 public class EndpointTests
 {
     [Fact]
-    public async Task Clinic_ReturnsProfileWithHighlightsParsed()
+    public async Task FreshStart_ServesTheStoreContent()
     {
         using var api = new ApiFactory();
-        api.Write(db => db.ClinicInfo.Add(new ClinicInfoEntity
-        {
-            Key = "main", NameEn = "Nova", Latitude = 30.5,
-            HighlightsArJson = """["أ"]""", HighlightsEnJson = """["One","Two"]"""
-        }));
+        var client = api.CreateClient();
 
-        var clinic = await api.CreateClient().GetFromJsonAsync<ClinicInfo>("/api/clinic");
+        var clinic = await client.GetFromJsonAsync<ClinicInfo>("/api/clinic");
+        var team = await client.GetFromJsonAsync<List<TeamMember>>("/api/clinic/team");
+        var testimonials = await client.GetFromJsonAsync<List<Testimonial>>("/api/clinic/testimonials");
 
-        Assert.Equal("Nova", clinic!.NameEn);
-        Assert.Equal(30.5, clinic.Latitude);
-        Assert.Equal(["أ"], clinic.HighlightsAr);
-        Assert.Equal(["One", "Two"], clinic.HighlightsEn);
+        Assert.Equal("Nova Dental Clinic", clinic!.NameEn);
+        Assert.Equal(5, clinic.HighlightsAr.Count);
+        Assert.Equal("Personalized treatment plans", clinic.HighlightsEn[4]);
+        Assert.Equal(["Dr. Karim Haddad"], team!.Select(x => x.NameEn));
+        Assert.Equal(["Laila S.", "Omar H.", "Mona R."], testimonials!.Select(x => x.PatientNameEn));
     }
 
     [Fact]
     public async Task Team_ReturnsActiveMembersBySortOrder()
     {
         using var api = new ApiFactory();
+        api.Write(db => db.TeamMembers.RemoveRange(db.TeamMembers));
         api.Write(db => db.TeamMembers.AddRange(
             new TeamMemberEntity { NameEn = "Second", SortOrder = 2, IsActive = true },
             new TeamMemberEntity { NameEn = "Hidden", SortOrder = 0, IsActive = false },
@@ -44,6 +44,7 @@ public class EndpointTests
     public async Task Testimonials_ReturnActiveOnesBySortOrder()
     {
         using var api = new ApiFactory();
+        api.Write(db => db.Testimonials.RemoveRange(db.Testimonials));
         api.Write(db => db.Testimonials.AddRange(
             new TestimonialEntity { PatientNameEn = "Second", SortOrder = 2, IsActive = true },
             new TestimonialEntity { PatientNameEn = "Hidden", SortOrder = 0, IsActive = false },
@@ -85,6 +86,7 @@ public class EndpointTests
     public async Task MissingProfileOrSettingsRow_GivesServerError(string path)
     {
         using var api = new ApiFactory();
+        api.Write(db => db.ClinicInfo.RemoveRange(db.ClinicInfo));
 
         var response = await api.CreateClient().GetAsync(path);
 
@@ -95,10 +97,12 @@ public class EndpointTests
     public async Task Clinic_HighlightsStoredAsJsonNull_ComeBackEmpty()
     {
         using var api = new ApiFactory();
-        api.Write(db => db.ClinicInfo.Add(new ClinicInfoEntity
+        api.Write(db =>
         {
-            Key = "main", HighlightsArJson = "null", HighlightsEnJson = "null"
-        }));
+            var row = db.ClinicInfo.Single();
+            row.HighlightsArJson = "null";
+            row.HighlightsEnJson = "null";
+        });
 
         var clinic = await api.CreateClient().GetFromJsonAsync<ClinicInfo>("/api/clinic");
 
@@ -110,14 +114,10 @@ public class EndpointTests
     public void SecondRowWithSameKey_IsRefusedOnSave()
     {
         using var api = new ApiFactory();
-        api.Write(db =>
-        {
-            db.ClinicInfo.Add(new ClinicInfoEntity { Key = "main" });
-            db.BeforeAfterSettings.Add(new BeforeAfterSettingsEntity { Key = "default" });
-        });
+        api.Write(db => db.BeforeAfterSettings.Add(new BeforeAfterSettingsEntity { Key = "default" }));
 
         Assert.Throws<DbUpdateException>(() =>
-            api.Write(db => db.ClinicInfo.Add(new ClinicInfoEntity { Key = "main" })));
+            api.Write(db => db.ClinicInfo.Add(new ClinicInfoEntity { Key = db.ClinicInfo.Single().Key })));
         Assert.Throws<DbUpdateException>(() =>
             api.Write(db => db.BeforeAfterSettings.Add(new BeforeAfterSettingsEntity { Key = "default" })));
     }
